@@ -1,0 +1,27 @@
+using System;
+
+namespace LANNOTRA
+{
+    public class WDT03 : IPlugin
+    {
+        public void Execute(CIO io, bool ifOffline)
+        {
+            try
+            {
+                frmWDT03 frm = new frmWDT03(io, ifOffline);
+
+                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    frm.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                }
+                // Dispose runs only when ShowDialog returns; if it throws, the catch skips it.
+                frm.Dispose();
+            }
+            catch (Exception ex)
+            {
+                // The message is the module ID with "Load Form Failed" appended, no separator.
+                EventCenter.Raise(io.module.ID + "Load Form Failed", ex.Message);
+            }
+        }
+    }
+}
