@@ -19,8 +19,7 @@ namespace LANNOTRA
             }
             catch (Exception ex)
             {
-                // The message is the module ID with "Load Form Failed" appended, no separator.
-                EventCenter.Raise(io.module.ID + "Load Form Failed", ex.Message);
+                EventCenter.Raise(io.module.ID + " Load Form Failed", ex.Message);
             }
         }
     }

@@ -562,7 +562,7 @@ namespace LANNOTRA
             this.tbEEPROM.Location = new System.Drawing.Point(4, 25);
             this.tbEEPROM.Name = "tbEEPROM";
             this.tbEEPROM.Size = new System.Drawing.Size(610, 329);
-            this.tbEEPROM.Text = "EEPEOM";
+            this.tbEEPROM.Text = "EEPROM";
             // 
             // label2
             // 

@@ -114,7 +114,7 @@ namespace LANNOTRA
                         iniCtrl = new iniComment.iniComment(gIO);
                         tabAI.TabPages[0].Controls.Add(iniCtrl);
                         // Sits 10 px above the Set button, and the button is widened to match it.
-                        iniCtrl.Location = new Point(this.btnSetting.Left, this.btnSetting.Top - this.btnSetting.Height - 10);
+                        iniCtrl.Location = new Point(this.btnSetting.Left, this.btnSetting.Top - iniCtrl.Height - 10);
                         this.btnSetting.Width = iniCtrl.Width;
                         this.btnSetting.Text = "Write Configurations to I/O Module";
                     }
