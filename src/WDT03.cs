@@ -8,14 +8,13 @@ namespace LANNOTRA
         {
             try
             {
-                frmWDT03 frm = new frmWDT03(io, ifOffline);
-
-                if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                using (frmWDT03 frm = new frmWDT03(io, ifOffline))
                 {
-                    frm.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                    if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    {
+                        frm.Text = io.module.ID + "====[" + io.module.Firmware + "]";
+                    }
                 }
-                // Dispose runs only when ShowDialog returns; if it throws, the catch skips it.
-                frm.Dispose();
             }
             catch (Exception ex)
             {

@@ -618,7 +618,7 @@ namespace LANNOTRA
                     runFlag = false;
                     this.Close();
                 }
-                if (gIO.isRemote)
+                if (gIO.isRemote && iniCtrl != null)
                     iniCtrl.ToRemote();
             }
             catch (Exception ex)
@@ -676,20 +676,28 @@ namespace LANNOTRA
             res = DIOProtocol.DIOProtocol.EnableWDT03EEP(gIO, ref cmdDebug, true);
             if (res == 0)
             {
-                // The address list holds 00H..1FH in order, so the selected index is the EEPROM
-                // address.
-                short index = (short)AddIndex.SelectedIndex;
-                cmdDebug = new CmdDebug("SetEEPROM " + index.ToString());
-                // The box is parsed as hex, so "7F" gives 127.
-                short eep = Convert.ToInt16(txtEEP.Text, 16);
-
-                string iniStr = string.Empty;
-                res = DIOProtocol.DIOProtocol.SetWDT03EEP(gIO, ref cmdDebug, index, eep);
-                if (res == 0)
+                try
                 {
-                    // The whole dump is read again so the list shows what the module now holds.
-                    lstEEP.Items.Clear();
-                    loadEEP();
+                    // The address list holds 00H..1FH in order, so the selected index is the EEPROM
+                    // address.
+                    short index = (short)AddIndex.SelectedIndex;
+                    cmdDebug = new CmdDebug("SetEEPROM " + index.ToString());
+                    // The box is parsed as hex, so "7F" gives 127. Text that is not hex writes
+                    // nothing, and writing is still disabled below.
+                    short eep = Convert.ToInt16(txtEEP.Text, 16);
+
+                    string iniStr = string.Empty;
+                    res = DIOProtocol.DIOProtocol.SetWDT03EEP(gIO, ref cmdDebug, index, eep);
+                    if (res == 0)
+                    {
+                        // The whole dump is read again so the list shows what the module now holds.
+                        lstEEP.Items.Clear();
+                        loadEEP();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    EventCenter.Raise(ex.Message, "Exception at WriteEEPROM");
                 }
             }
             DIOProtocol.DIOProtocol.EnableWDT03EEP(gIO, ref cmdDebug, false);

@@ -155,6 +155,9 @@ public class JobTests
         Assert.DoesNotContain((byte)0x7F, io.device.eeprom);
         Assert.False(io.device.eepromWritable);
         ((DomainUpDown)Member(form, "AddIndex")).SelectedIndex = 5;
+        ((TextBox)Member(form, "txtEEP")).Text = "ZZ";
+        Click(form, "btnWrite_Click");
+        Assert.False(io.device.eepromWritable);
         ((TextBox)Member(form, "txtEEP")).Text = "7F";
         Click(form, "btnWrite_Click");
         Assert.Equal(127, io.device.eeprom[5]);
