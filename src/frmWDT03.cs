@@ -89,30 +89,27 @@ namespace LANNOTRA
                 string id = gIO.module.ID;
  
                 ioConfig = new ConfigCtrl.ConfigCtrl(gIO, OfflineFlag, supportParity, supportDelay, supportModbusEngineer, supportModuleTypeCode);
-                // The tab indexes assume the designer order Configuration, AI, DIO, WDT, EEPROM,
-                // Event Log, About. These adds run before the Event Log tab can be removed, and it
-                // comes after them, so the indexes still hold.
-                tabAI.TabPages[0].Controls.Add(ioConfig);
+                tbConfiguration.Controls.Add(ioConfig);
 
                 di = new DICtrl.DICtrl(gIO, OfflineFlag);
-                tabAI.TabPages[2].Controls.Add(di);
+                tbDIO.Controls.Add(di);
 
                 dout = new DOCtrl.DOCtrl(gIO, OfflineFlag);
-                tabAI.TabPages[2].Controls.Add(dout);
+                tbDIO.Controls.Add(dout);
 
                 //DI above, DO below
                 dout.Location = new Point(di.Left, (di.Top + di.Height + 20));
                 dout.Width = 300;
 
                 wdt = new WDTCtrl.WDTCtrl(gIO, OfflineFlag);
-                tabAI.TabPages[3].Controls.Add(wdt);
+                tbWDT.Controls.Add(wdt);
 
                 if (gIO.isRemote || gIO.slotLocate >= 0)
                 {
                     if (!gIO.module.ru87K)
                     {
                         iniCtrl = new iniComment.iniComment(gIO);
-                        tabAI.TabPages[0].Controls.Add(iniCtrl);
+                        tbConfiguration.Controls.Add(iniCtrl);
                         // Sits 10 px above the Set button, and the button is widened to match it.
                         iniCtrl.Location = new Point(this.btnSetting.Left, this.btnSetting.Top - iniCtrl.Height - 10);
                         this.btnSetting.Width = iniCtrl.Width;
