@@ -358,7 +358,6 @@ namespace LANNOTRA
             string text = string.Empty;
             ArrayList names = new ArrayList();
             ArrayList texts = new ArrayList();
-            string fileName = string.Empty;
             try
             {
                 // Only the form's direct children and the direct children of each tab page are
@@ -397,7 +396,7 @@ namespace LANNOTRA
                                 }
                                 else
                                 {
-                                    name = ctrl1.Name.ToString();
+                                    name = ctrl1.Name;
                                     text = ctrl1.Text;
                                     if ((text != "") && (text != null))
                                     {
@@ -413,7 +412,7 @@ namespace LANNOTRA
                     }
                     else
                     {
-                        name = ctrl.Name.ToString();
+                        name = ctrl.Name;
                         text = ctrl.Text;
                         if ((text != "") && (text != null))
                         {
@@ -519,7 +518,6 @@ namespace LANNOTRA
         {
             ArrayList names = new ArrayList();
             ArrayList texts = new ArrayList();
-            string fileName = string.Empty;
 
             try
             {
@@ -655,7 +653,6 @@ namespace LANNOTRA
             short index = (short)AddIndex.SelectedIndex;
             CmdDebug cmdDebug = new CmdDebug("GetEEPROM " + index.ToString());
             short eep = 0;
-            string iniStr = string.Empty;
             res = DIOProtocol.DIOProtocol.GetWDT03EEP(gIO, ref cmdDebug, index, ref eep);
             if (res == 0)
             {
@@ -683,7 +680,6 @@ namespace LANNOTRA
                     // nothing, and writing is still disabled below.
                     short eep = Convert.ToInt16(txtEEP.Text, 16);
 
-                    string iniStr = string.Empty;
                     res = DIOProtocol.DIOProtocol.SetWDT03EEP(gIO, ref cmdDebug, index, eep);
                     if (res == 0)
                     {
