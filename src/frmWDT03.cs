@@ -432,7 +432,7 @@ namespace LANNOTRA
 
         #endregion Language
 
-        #region Properity
+        #region Properties
 
         public int Firmware
         {
