@@ -10,7 +10,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class WDT03Tests
 {
     // A connection as the example builds it, with the given stand-in module (null: offline).
     static CIO Io(WDT03Device device)
